@@ -1,9 +1,9 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace TestSys.Models
 {
@@ -24,10 +24,10 @@ namespace TestSys.Models
         /// <param name="lastName">Initial value of the LastName property.</param>
         /// <param name="regDate">Initial value of the RegDate property.</param>
         /// <param name="isLoggedIn">Initial value of the IsLoggedIn property.</param>
-        public static generalinfo Creategeneralinfo(global::System.Int64 uID, global::System.String login, global::System.String password, global::System.SByte permID, global::System.String firstName, global::System.String lastName, global::System.DateTime regDate, global::System.Boolean isLoggedIn)
+        public static generalinfo Creategeneralinfo(global::System.Int64 uID, global::System.String login, global::System.String password, global::System.Byte permID, global::System.String firstName, global::System.String lastName, global::System.DateTime regDate, global::System.Boolean isLoggedIn)
         {
             // All eight values are non-nullable. Any null string among them throws a
-            // ConstraintException during construction. PermID is an SByte, so only -128 to 127
+            // ConstraintException during construction. PermID is a Byte (SQLite tinyint), so only 0 to 255
             // fit.
             generalinfo generalinfo = new generalinfo();
             generalinfo.UID = uID;
@@ -121,7 +121,7 @@ namespace TestSys.Models
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
-        public global::System.SByte PermID
+        public global::System.Byte PermID
         {
             get
             {
@@ -136,8 +136,8 @@ namespace TestSys.Models
                 OnPermIDChanged();
             }
         }
-        private global::System.SByte _PermID;
-        partial void OnPermIDChanging(global::System.SByte value);
+        private global::System.Byte _PermID;
+        partial void OnPermIDChanging(global::System.Byte value);
         partial void OnPermIDChanged();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]

@@ -1,8 +1,8 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace TestSys.Models
 {
@@ -17,7 +17,7 @@ namespace TestSys.Models
         /// </summary>
         /// <param name="permID">Initial value of the PermID property.</param>
         /// <param name="status">Initial value of the Status property.</param>
-        public static permissions Createpermissions(global::System.SByte permID, global::System.String status)
+        public static permissions Createpermissions(global::System.Byte permID, global::System.String status)
         {
             // Both values are non-nullable. A null status throws during construction.
             permissions permissions = new permissions();
@@ -30,7 +30,7 @@ namespace TestSys.Models
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
-        public global::System.SByte PermID
+        public global::System.Byte PermID
         {
             get
             {
@@ -38,7 +38,7 @@ namespace TestSys.Models
             }
             set
             {
-                // The key is an SByte, so only -128 to 127 can be stored. A change on a tracked,
+                // The key is a Byte (SQLite tinyint), so only 0 to 255 can be stored. A change on a tracked,
                 // not newly added entity throws.
                 if (_PermID != value)
                 {
@@ -50,8 +50,8 @@ namespace TestSys.Models
                 }
             }
         }
-        private global::System.SByte _PermID;
-        partial void OnPermIDChanging(global::System.SByte value);
+        private global::System.Byte _PermID;
+        partial void OnPermIDChanging(global::System.Byte value);
         partial void OnPermIDChanged();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]

@@ -1,0 +1,11 @@
+-- Seeded accounts: teacher/teacher (Admin) and student/student (User, group 1) with one course and test.
+INSERT INTO permissions VALUES (1, 'Admin'), (2, 'User');
+INSERT INTO generalinfo VALUES (1, 'teacher', 'teacher', 1, 'Anna', 'Petrova', '2026-01-01 00:00:00', 0),
+  (2, 'student', 'student', 2, 'Ivan', 'Sidorov', '2026-01-01 00:00:00', 0);
+INSERT INTO admininfo VALUES (1, 'teacher');
+INSERT INTO groups (GroupID, GroupName) VALUES (1, 'Group 1');
+INSERT INTO userinfo VALUES (2, 1, 'student');
+INSERT INTO courses (CourseID, CourseOwner, CourseName) VALUES (1, 1, 'Basics');
+INSERT INTO tests (TestID, TestName, TestPath) VALUES (1, 'sample.xml', '/Models/Tests/AnnaPetrova/Basics/sample.xml');
+INSERT INTO testsincourse VALUES (1, 1);
+INSERT INTO testsforgroups VALUES (1, 1, '2030-01-01 00:00:00');

@@ -71,7 +71,7 @@ namespace TestSys.Controllers
 
                     if (file.ContentType != "text/xml")
                     {
-                        ModelState.AddModelError("", string.Format("{0} file is not xml file", TestCounter));
+                        ModelState.AddModelError("", string.Format("{0} file is not xml file", TestCounter + 1));
                         TestCounter++;
                         continue;
                     }
@@ -242,7 +242,7 @@ namespace TestSys.Controllers
                 if (cor != null)
                     return View(new CourseModel(cor));
                 else
-                    return View("ErrorPage", "course not found");
+                    return View("ErrorPage", (object)"course not found");
             }
             else
                 return RedirectToAction("ManageCourses");

@@ -1,0 +1,8 @@
+namespace TestUp.Models.ShortEntities
+{
+    public class ShortCourse
+    {
+        public int CourseId { get; set; }
+        public string CourseName { get; set; }
+    }
+}

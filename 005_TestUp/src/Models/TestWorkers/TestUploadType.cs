@@ -1,0 +1,7 @@
+namespace TestUp.Models.TestWorkers
+{
+    public enum TestUploadType
+    {
+        Xml
+    }
+}

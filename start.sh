@@ -19,7 +19,9 @@ for app in "TestSys 003_TestSys/src ${TESTSYS_PORT:-8080}" "TestUp 005_TestUp/sr
   mkdir -p "$dest"
   tar -C "$root/$dir" --exclude=./obj "${keep[@]}" -cf - . | tar -C "$dest" -xf -
   if [ ! -f "$db" ]; then
-    cat "$dest/App_Data/schema.sql" "$dest/App_Data/seed.sql" | sqlite3 "$db.new" && mv "$db.new" "$db"
+    rm -f "$db.new"
+    cat "$dest/App_Data/schema.sql" "$dest/App_Data/seed.sql" | sqlite3 "$db.new"
+    mv "$db.new" "$db"
   fi
   rm -f "$data/$name.sock"
   LD_LIBRARY_PATH="$dest/bin" MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$dest" \

@@ -1,3 +1,4 @@
+using System;
 using System.Data.Entity;
 
 namespace TestUp.Models
@@ -21,5 +22,41 @@ namespace TestUp.Models
         public DbSet<Course> Courses { get; set; }
         public DbSet<Test> Tests { get; set; }
         public DbSet<PendingTest> PendingTests { get; set; }
+
+        /// <summary>Adds the entity and saves it.</summary>
+        internal static void Add<T>(T entity) where T : class
+        {
+            using (var db = new TestUpContext())
+            {
+                db.Set<T>().Add(entity);
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>Changes the entity with this key and saves it; a key that matches nothing changes nothing.</summary>
+        internal static void Change<T>(int id, Action<T> change) where T : class
+        {
+            using (var db = new TestUpContext())
+            {
+                var stored = db.Set<T>().Find(id);
+                if (stored == null)
+                    return;
+                change(stored);
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>Removes the entity with this key; a key that matches nothing changes nothing.</summary>
+        internal static void Remove<T>(int id) where T : class
+        {
+            using (var db = new TestUpContext())
+            {
+                var stored = db.Set<T>().Find(id);
+                if (stored == null)
+                    return;
+                db.Set<T>().Remove(stored);
+                db.SaveChanges();
+            }
+        }
     }
 }

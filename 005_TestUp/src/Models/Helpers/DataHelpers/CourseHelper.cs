@@ -9,36 +9,18 @@ namespace TestUp.Models.Helpers.DataHelpers
 
         public static void CreateCourse(Course course, int ownerId)
         {
-            using (var db = new TestUpContext())
-            {
-                course.OwnerId = ownerId;
-                db.Courses.Add(course);
-                db.SaveChanges();
-            }
+            course.OwnerId = ownerId;
+            TestUpContext.Add(course);
         }
 
         public static void UpdateCourse(Course course)
         {
-            using (var db = new TestUpContext())
-            {
-                var stored = db.Courses.Find(course.CourseId);
-                if (stored == null)
-                    return;
-                stored.CourseName = course.CourseName;
-                db.SaveChanges();
-            }
+            TestUpContext.Change<Course>(course.CourseId, stored => stored.CourseName = course.CourseName);
         }
 
         public static void DeleteCourse(int id)
         {
-            using (var db = new TestUpContext())
-            {
-                var stored = db.Courses.Find(id);
-                if (stored == null)
-                    return;
-                db.Courses.Remove(stored);
-                db.SaveChanges();
-            }
+            TestUpContext.Remove<Course>(id);
         }
     }
 }

@@ -17,35 +17,17 @@ namespace TestUp.Models.Helpers.DataHelpers
 
         public static void CreateGroup(string groupName)
         {
-            using (var db = new TestUpContext())
-            {
-                db.Groups.Add(new Group { GroupName = groupName });
-                db.SaveChanges();
-            }
+            TestUpContext.Add(new Group { GroupName = groupName });
         }
 
         public static void UpdateGroup(Group group)
         {
-            using (var db = new TestUpContext())
-            {
-                var stored = db.Groups.Find(group.GroupId);
-                if (stored == null)
-                    return;
-                stored.GroupName = group.GroupName;
-                db.SaveChanges();
-            }
+            TestUpContext.Change<Group>(group.GroupId, stored => stored.GroupName = group.GroupName);
         }
 
         public static void DeleteGroup(int id)
         {
-            using (var db = new TestUpContext())
-            {
-                var stored = db.Groups.Find(id);
-                if (stored == null)
-                    return;
-                db.Groups.Remove(stored);
-                db.SaveChanges();
-            }
+            TestUpContext.Remove<Group>(id);
         }
     }
 }

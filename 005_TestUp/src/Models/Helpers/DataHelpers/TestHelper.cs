@@ -8,40 +8,23 @@ namespace TestUp.Models.Helpers.DataHelpers
         /// <summary>Adds the test read from the upload; an upload that is no such test adds nothing.</summary>
         public static void CreateTest(Test test, Stream stream, TestUploadType type)
         {
-            string content = TestReader.Read(stream, type);
-            if (content == null)
-                return;
-            using (var db = new TestUpContext())
-            {
-                test.Content = content;
-                db.Tests.Add(test);
-                db.SaveChanges();
-            }
+            test.Content = TestReader.Read(stream, type);
+            if (test.Content != null)
+                TestUpContext.Add(test);
         }
 
         public static void UpdateTest(Test test)
         {
-            using (var db = new TestUpContext())
+            TestUpContext.Change<Test>(test.TestId, stored =>
             {
-                var stored = db.Tests.Find(test.TestId);
-                if (stored == null)
-                    return;
                 stored.TestName = test.TestName;
                 stored.CourseId = test.CourseId;
-                db.SaveChanges();
-            }
+            });
         }
 
         public static void DeleteTest(int id)
         {
-            using (var db = new TestUpContext())
-            {
-                var stored = db.Tests.Find(id);
-                if (stored == null)
-                    return;
-                db.Tests.Remove(stored);
-                db.SaveChanges();
-            }
+            TestUpContext.Remove<Test>(id);
         }
     }
 }

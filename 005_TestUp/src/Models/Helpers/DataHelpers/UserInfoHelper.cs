@@ -18,40 +18,25 @@ namespace TestUp.Models.Helpers.DataHelpers
 
         public static void CreateUserInfo(UserInfo user)
         {
-            using (var db = new TestUpContext())
-            {
-                db.UserInfoes.Add(user);
-                db.SaveChanges();
-            }
+            TestUpContext.Add(user);
         }
 
         /// <summary>Name, permission and group; the password only when one is given.</summary>
         public static void UpdateUserInfo(UserInfo user)
         {
-            using (var db = new TestUpContext())
+            TestUpContext.Change<UserInfo>(user.UserId, stored =>
             {
-                var stored = db.UserInfoes.Find(user.UserId);
-                if (stored == null)
-                    return;
                 stored.UserName = user.UserName;
                 stored.PermissionId = user.PermissionId;
                 stored.GroupId = user.GroupId;
                 if (!string.IsNullOrEmpty(user.Password))
                     stored.Password = user.Password;
-                db.SaveChanges();
-            }
+            });
         }
 
         public static void DeleteUserInfo(int id)
         {
-            using (var db = new TestUpContext())
-            {
-                var stored = db.UserInfoes.Find(id);
-                if (stored == null)
-                    return;
-                db.UserInfoes.Remove(stored);
-                db.SaveChanges();
-            }
+            TestUpContext.Remove<UserInfo>(id);
         }
     }
 }

@@ -76,6 +76,15 @@ public sealed class Apps : IDisposable
         return (client, await client.PostAsync(action, Form(("login", login), ("password", password))));
     }
 
+    /// <summary>The first value that a query reads from an application's SQLite database (App_Data/{app}.db).</summary>
+    public string Sql(string app, string query)
+    {
+        using var sqlite = Process.Start(new ProcessStartInfo("sqlite3", [Path.Combine(DataDir, app, "App_Data", app + ".db"), query]) { RedirectStandardOutput = true })!;
+        string value = sqlite.StandardOutput.ReadLine() ?? "";
+        sqlite.WaitForExit();
+        return value;
+    }
+
     public static StreamContent Upload(string content, string mediaType)
     {
         var file = new StreamContent(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(content)));

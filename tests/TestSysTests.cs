@@ -14,10 +14,11 @@ public class TestSysTests(Apps apps)
     private static string Id(string page, string pattern) => Regex.Match(page, pattern).Groups[1].Value;
 
     [Fact]
-    public async Task LogIn_SendsAdminAndUserToTheirPages_AndRefusesAWrongPassword()
+    public async Task LogIn_SendsAdminAndUserToTheirPages_AndRefusesAWrongPassword_OverHashedPasswords()
     {
         var (_, admin) = await SignIn(apps.TestSys, "Home/LogIn", "teacher", "teacher");
         Assert.Equal("/Admin", admin.RequestMessage!.RequestUri!.AbsolutePath);
+        Assert.NotEqual("teacher", apps.Sql("TestSys", "SELECT Password FROM generalinfo WHERE Login = 'teacher'"));
         var (_, student) = await SignIn(apps.TestSys, "Home/LogIn", "student", "student");
         Assert.Equal("/User/Tests", student.RequestMessage!.RequestUri!.AbsolutePath);
         var (_, wrong) = await SignIn(apps.TestSys, "Home/LogIn", "student", "teacher");
@@ -34,17 +35,21 @@ public class TestSysTests(Apps apps)
     }
 
     [Fact]
-    public async Task Course_IsCreatedRenamedAndDeleted_WithItsFolder()
+    public async Task Course_IsCreatedRenamedAndDeleted_WithItsFolder_AndItsTestsStillOpen()
     {
         var admin = await As("teacher");
         await admin.PostAsync("Admin/CreateCourse", Form(("NewName", "Chemistry")));
         string id = Id(await admin.GetStringAsync("Admin/ManageCourses"), @"Chemistry</td>\s*<td><a href=""/Admin/EditCourse/(\d+)""");
         Assert.True(Directory.Exists(Path.Combine(AdminFolder, "Chemistry")));
+        using var form = new MultipartFormDataContent { { new StringContent(id), "course" }, { Upload(SampleTest, "text/xml"), "fileUpload", "acids.xml" } };
+        await admin.PostAsync("Admin/CreateTest", form);
 
         await admin.PostAsync("Admin/EditCourse", Form(("CourseID", id), ("CourseName", "Organic")));
         Assert.Contains("<td>Organic</td>", await admin.GetStringAsync("Admin/ManageCourses"));
         Assert.True(Directory.Exists(Path.Combine(AdminFolder, "Organic")));
         Assert.False(Directory.Exists(Path.Combine(AdminFolder, "Chemistry")));
+        string test = apps.Sql("TestSys", "SELECT TestID FROM tests WHERE TestName = 'acids.xml'");
+        Assert.Contains("name=\"checkbox01\"", await (await As("student")).GetStringAsync("User/OpenTest/" + test));
 
         await admin.PostAsync("Admin/DeleteCourse", Form(("DestrID", id)));
         Assert.DoesNotContain("Organic", await admin.GetStringAsync("Admin/ManageCourses"));
@@ -52,7 +57,7 @@ public class TestSysTests(Apps apps)
     }
 
     [Fact]
-    public async Task Course_NameLeavingTheAdminFolder_IsRefused_AndAnUnknownCourseIsReported()
+    public async Task Course_NameLeavingTheAdminFolderOrTaken_IsRefused_AnotherOwnersCourseIsKept_AndAnUnknownCourseIsReported()
     {
         var admin = await As("teacher");
         await admin.PostAsync("Admin/CreateCourse", Form(("NewName", "../Escaped")));
@@ -64,6 +69,13 @@ public class TestSysTests(Apps apps)
         var rename = await admin.PostAsync("Admin/EditCourse", Form(("CourseID", id), ("CourseName", "../Out")));
         Assert.Contains("Invalid course name", await rename.Content.ReadAsStringAsync());
         Assert.True(Directory.Exists(Path.Combine(AdminFolder, "Physics")));
+        await admin.PostAsync("Admin/EditCourse", Form(("CourseID", id), ("CourseName", "Basics")));
+        Assert.True(Directory.Exists(Path.Combine(AdminFolder, "Physics")));
+
+        await admin.PostAsync("Admin/CreateCourse", Form(("NewName", "Basics")));
+        Assert.True(File.Exists(Path.Combine(AdminFolder, "Basics", "sample.xml")));
+        await (await As("student")).PostAsync("Admin/DeleteCourse", Form(("DestrID", "1")));
+        Assert.Contains("href=\"/Admin/EditCourse/1\"", await admin.GetStringAsync("Admin/ManageCourses"));
 
         Assert.Contains("course not found", await admin.GetStringAsync("Admin/EditCourse/9999"));
     }

@@ -28,7 +28,7 @@ namespace TestSys.Controllers
         {
             DataManager manager = new DataManager();
             if (id.HasValue)
-                ViewBag.selCrs = manager.GetCourseByID(id.Value).CourseName;
+                ViewBag.selCrs = manager.GetCourseByID(id.Value)?.CourseName;
             return View();
         }
 
@@ -54,7 +54,7 @@ namespace TestSys.Controllers
             int TestID = int.Parse(Request["course"]);
             
             var test = manager.GetCourseByID(TestID);            
-            if (test == null ||  !Directory.Exists(Path.Combine(uploadPath,test.admininfo.generalinfo.FirstName+test.admininfo.generalinfo.LastName,test.CourseName)))
+            if (test == null || test.admininfo != cadmin || !Directory.Exists(Path.Combine(uploadPath,test.admininfo.generalinfo.FirstName+test.admininfo.generalinfo.LastName,test.CourseName)))
             {
                 ModelState.AddModelError("", "course not found. Maby deleted?");
                 return View("CreateTest");
@@ -69,7 +69,7 @@ namespace TestSys.Controllers
                         continue;
                     }
 
-                    if (file.ContentType != "text/xml")
+                    if (file.ContentType != "text/xml" && file.ContentType != "application/xml")
                     {
                         ModelState.AddModelError("", string.Format("{0} file is not xml file", TestCounter + 1));
                         TestCounter++;
@@ -111,7 +111,7 @@ namespace TestSys.Controllers
 
 
             }
-            if (ModelState.Count != 0)
+            if (!ModelState.IsValid)
                 return View();
             else
                 return RedirectToAction("Index");
@@ -254,7 +254,7 @@ namespace TestSys.Controllers
             if (ModelState.IsValid)
             {
                 var manager = new DataManager();
-                var course = manager.entity.courses.Select(x => x).Where(x => x.CourseID == model.CourseID).FirstOrDefault();
+                var course = manager.entity.courses.Select(x => x).Where(x => x.CourseID == model.CourseID && x.admininfo.generalinfo.Login == this.User.Identity.Name).FirstOrDefault();
                 var admininfo = manager.GetCurrentAdmin(this.User);
                 string courseDirPath = AppDomain.CurrentDomain.BaseDirectory;
                 courseDirPath = Path.Combine(new string[] { courseDirPath, "Models", "Tests", admininfo.generalinfo.FirstName + admininfo.generalinfo.LastName, course != null ? course.CourseName : string.Empty });
@@ -284,10 +284,13 @@ namespace TestSys.Controllers
                     }
                     catch (Exception ex)
                     {
+                        Directory.Move(courseDirPath + ".temp", courseDirPath);
                         ModelState.AddModelError("", ex.Message);
                         return View();
                     }
                     course.CourseName = model.CourseName;
+                    foreach (var test in course.tests)
+                        test.TestPath = "/Models/Tests/" + admininfo.generalinfo.FirstName + admininfo.generalinfo.LastName + "/" + model.CourseName + "/" + test.TestName;
                     manager.entity.SaveChanges();
                 }
                 else
@@ -305,7 +308,7 @@ namespace TestSys.Controllers
             if (int.TryParse(Request["DestrID"], out idCourse))
             {
                 var manager = new DataManager();
-                var cor = manager.entity.courses.Select(item => item).Where(item => item.CourseID == idCourse).FirstOrDefault();
+                var cor = manager.entity.courses.Select(item => item).Where(item => item.CourseID == idCourse && item.admininfo.generalinfo.Login == this.User.Identity.Name).FirstOrDefault();
                 if (cor != null)
                 {
                     manager.entity.DeleteObject(cor);
@@ -333,7 +336,7 @@ namespace TestSys.Controllers
             string coursePath = AppDomain.CurrentDomain.BaseDirectory;
             string adminDirPath = Path.Combine(new string[] { coursePath,  "Models", "Tests", cadmin.generalinfo.FirstName + cadmin.generalinfo.LastName });
             coursePath = Path.Combine(adminDirPath, course);
-            if (!IsInsideFolder(adminDirPath, coursePath))
+            if (!IsInsideFolder(adminDirPath, coursePath) || cadmin.courses.Any(item => item.CourseName == course))
                 return RedirectToAction("ManageCourses");
             cadmin.courses.Add(new courses { CourseName = course });
             manager.entity.SaveChanges();

@@ -23,7 +23,7 @@ namespace TestSys.Controllers
 
             generalinfo User = manager.GetUser(login);
 
-            if (User == null || User.Password != password)
+            if (User == null || !DataManager.CheckPassword(password, User.Password))
             {
                 ViewData.Add("error", "Bad input");
                 return View("Index");
@@ -32,6 +32,8 @@ namespace TestSys.Controllers
             {
                 FormsAuthentication.SetAuthCookie(User.Login, false);
                 User.IsLoggedIn = true;
+                if (User.Password == password)
+                    User.Password = DataManager.HashPassword(password);
                 manager.entity.SaveChanges();
                 if (User.permissions.Status == "Admin")
                 {

@@ -20,6 +20,7 @@ namespace TestSys.Controllers
             return View(q);
         }
 
+        [Authorize]
         public ActionResult Results()
         {
             DataManager dm = new DataManager();
@@ -54,6 +55,7 @@ namespace TestSys.Controllers
         /*
          * Экшн для обработки формы teststoact
          * */
+        [Authorize]
         [HttpPost]
         public ActionResult SubmitTest(FormCollection form)
         {
@@ -64,6 +66,11 @@ namespace TestSys.Controllers
             if (int.TryParse(Request.Form["id"], out TestID))
             {
                 List<rootQuestion> testinfo = dm.LoadTest(TestID);
+                if (testinfo == null)
+                {
+                    ViewBag.Message = "Couldn`t load this test or it is empty";
+                    return View("ErrorPage");
+                }
                 string[] ansbase = new string[testinfo.Count]; //эталонные ответы
                 string[] ansform = new string[testinfo.Count]; //ответы, введённые в форму
 

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using System;
 using System.IO;
 using System.Xml;
+using System.Security.Cryptography;
 
 namespace TestSys.Models {
     public class DataManager {
@@ -47,10 +48,13 @@ namespace TestSys.Models {
             if (test != null && File.Exists(System.IO.Path.GetFullPath(path))) {
                 XmlSerializer serializer = new XmlSerializer(typeof(root));
                 FileStream fs = new FileStream(path, FileMode.Open);
-                XmlReader reader = new XmlTextReader(fs) { XmlResolver = null };
-                root test_xml = (root)serializer.Deserialize(reader);
-                fs.Close();
-                return test_xml.Question.ToList();
+                try {
+                    XmlReader reader = new XmlTextReader(fs) { XmlResolver = null };
+                    root test_xml = (root)serializer.Deserialize(reader);
+                    return test_xml.Question.ToList();
+                } finally {
+                    fs.Close();
+                }
             }
             return null;
         }
@@ -61,6 +65,25 @@ namespace TestSys.Models {
                 if (corr_ans[i] == users_ans[i])
                     result++;
             return result;
+        }
+
+        // Passwords are stored as "pbkdf2$salt$hash" (PBKDF2-SHA256, base64), never as typed.
+        public static string HashPassword(string password) {
+            byte[] salt = new byte[16];
+            using (var rng = RandomNumberGenerator.Create())
+                rng.GetBytes(salt);
+            return "pbkdf2$" + Convert.ToBase64String(salt) + "$" + Convert.ToBase64String(DerivePassword(password, salt));
+        }
+        // A password stored before hashing is compared as it is; LogIn then stores its hash.
+        public static bool CheckPassword(string password, string stored) {
+            string[] parts = stored.Split('$');
+            if (parts.Length != 3 || parts[0] != "pbkdf2")
+                return password == stored;
+            return DerivePassword(password, Convert.FromBase64String(parts[1])).SequenceEqual(Convert.FromBase64String(parts[2]));
+        }
+        private static byte[] DerivePassword(string password, byte[] salt) {
+            using (var kdf = new Rfc2898DeriveBytes(password, salt, 100000, HashAlgorithmName.SHA256))
+                return kdf.GetBytes(32);
         }
     }
 }

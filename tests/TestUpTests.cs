@@ -26,7 +26,7 @@ public class TestUpTests(Apps apps)
     }
 
     [Fact]
-    public async Task SignIn_IsNeededForAdminPages_AndRefusesAWrongPasswordOrAnUnknownUser()
+    public async Task SignIn_IsNeededForAdminPages_AndRefusesAWrongPasswordAnUnknownUserOrANonAdmin()
     {
         var anonymous = await Client(apps.TestUp).GetAsync("Admin/ViewCourses");
         Assert.Equal("/Home/Index", anonymous.RequestMessage!.RequestUri!.AbsolutePath);
@@ -36,6 +36,15 @@ public class TestUpTests(Apps apps)
         Assert.Contains("Bad input", await unknown.Content.ReadAsStringAsync());
         var (_, admin) = await SignIn(apps.TestUp, "Home/Index", "admin", "admin");
         Assert.Equal("/Admin", admin.RequestMessage!.RequestUri!.AbsolutePath);
+
+        var client = await Admin();
+        await client.PostAsync("Admin/CreateUser", Form(("UserName", "dave"), ("Password", "pw"), ("PermissionId", "2")));
+        Assert.NotEqual("pw", apps.Sql("TestUp", "SELECT Password FROM UserInfoes WHERE UserName = 'dave'"));
+        await client.PostAsync("Admin/CreateGroup", Form(("GroupName", "Kept")));
+        string group = await IdOf(client, "Admin/ViewGroups", "GroupId", "GroupName", "Kept");
+        var (user, _) = await SignIn(apps.TestUp, "Home/Index", "dave", "pw");
+        await user.PostAsync("Admin/DeleteGroup", Form(("GroupId", group)));
+        Assert.Equal(group, await IdOf(client, "Admin/ViewGroups", "GroupId", "GroupName", "Kept"));
     }
 
     [Fact]

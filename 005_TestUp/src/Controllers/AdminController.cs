@@ -13,6 +13,14 @@ namespace TestUp.Controllers
 {
     public class AdminController : Controller
     {
+        // Only a signed-in user with the Admin permission reaches these actions.
+        protected override void OnAuthorization(AuthorizationContext filterContext)
+        {
+            var user = UserInfoHelper.GetUserInfo(User.Identity.Name);
+            if (user == null || user.Permission.Name != "Admin")
+                filterContext.Result = RedirectToAction("Index", "Home");
+        }
+
         // GET: Admin
         public ActionResult Index()
         {
@@ -185,7 +193,7 @@ namespace TestUp.Controllers
         [HttpPost]
         public ActionResult CreateTest(Test test, HttpPostedFileBase file)
         {
-            if (file != null && file.ContentType == "text/xml")
+            if (file != null && (file.ContentType == "text/xml" || file.ContentType == "application/xml"))
                 TestHelper.CreateTest(test, file.InputStream, TestUploadType.Xml);
 
             return RedirectToAction("ViewTests");

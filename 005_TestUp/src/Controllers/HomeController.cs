@@ -18,12 +18,14 @@ namespace TestUp.Controllers
             string password = form[1];
 
             var user = UserInfoHelper.GetUserInfo(login);
-            if (user == null || user.Password != password)
+            if (user == null || !UserInfoHelper.CheckPassword(password, user.Password))
             {
                 ViewData.Add("error", "Bad input");
                 return View();
             }
 
+            if (user.Password == password)
+                UserInfoHelper.UpdateUserInfo(user);
             FormsAuthentication.SetAuthCookie(user.UserName, false);
             return RedirectToAction("Index", "Admin");
         }

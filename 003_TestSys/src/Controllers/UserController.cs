@@ -20,7 +20,6 @@ namespace TestSys.Controllers
             return View(q);
         }
 
-        [Authorize]
         public ActionResult Results()
         {
             DataManager dm = new DataManager();
@@ -55,7 +54,6 @@ namespace TestSys.Controllers
         /*
          * Экшн для обработки формы teststoact
          * */
-        [Authorize]
         [HttpPost]
         public ActionResult SubmitTest(FormCollection form)
         {

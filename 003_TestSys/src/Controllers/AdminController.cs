@@ -51,10 +51,10 @@ namespace TestSys.Controllers
                 return View("CreateTest");
             }            
             var uploadPath = Server.MapPath("/Models/Tests");
-            int TestID = int.Parse(Request["course"]);
+            int courseID = int.Parse(Request["course"]);
             
-            var test = manager.GetCourseByID(TestID);            
-            if (test == null || test.admininfo != cadmin || !Directory.Exists(Path.Combine(uploadPath,test.admininfo.generalinfo.FirstName+test.admininfo.generalinfo.LastName,test.CourseName)))
+            var course = manager.GetCourseByID(courseID);            
+            if (course == null || course.admininfo != cadmin || !Directory.Exists(Path.Combine(uploadPath,course.admininfo.generalinfo.FirstName+course.admininfo.generalinfo.LastName,course.CourseName)))
             {
                 ModelState.AddModelError("", "course not found. Maby deleted?");
                 return View("CreateTest");
@@ -95,15 +95,15 @@ namespace TestSys.Controllers
 
                     var serverFileName = Path.GetFileName(file.FileName);
                     var testDirPath = Path.Combine(uploadPath,
-                        test.admininfo.generalinfo.FirstName + test.admininfo.generalinfo.LastName,
-                        test.CourseName);
+                        course.admininfo.generalinfo.FirstName + course.admininfo.generalinfo.LastName,
+                        course.CourseName);
 
                     if (serverFileName != null)
                         file.SaveAs(Path.Combine(testDirPath, serverFileName));
-                    test.tests.Add(new Models.tests
+                    course.tests.Add(new Models.tests
                     {
                         TestName = serverFileName,
-                        TestPath = "/Models/Tests/" + test.admininfo.generalinfo.FirstName + test.admininfo.generalinfo.LastName + "/" + test.CourseName + "/" + serverFileName
+                        TestPath = "/Models/Tests/" + course.admininfo.generalinfo.FirstName + course.admininfo.generalinfo.LastName + "/" + course.CourseName + "/" + serverFileName
                     });
                     manager.entity.SaveChanges();
                     TestCounter++;
@@ -168,7 +168,6 @@ namespace TestSys.Controllers
             if (ModelState.IsValid)
             {
                 var manager = new DataManager();
-                var admini = manager.entity.admininfo.Where(item => item.generalinfo.Login == this.User.Identity.Name).FirstOrDefault();
                 manager.entity.groups.AddObject(new groups { GroupName = model.GroupName });
                 manager.entity.SaveChanges();
             }
@@ -223,8 +222,8 @@ namespace TestSys.Controllers
         #region course
         public ActionResult ManageCourses()
         {
-            DataManager DataManager = new DataManager();
-            var cadmin = DataManager.entity.admininfo.Where(item => item.generalinfo.Login == this.User.Identity.Name).FirstOrDefault();
+            DataManager manager = new DataManager();
+            var cadmin = manager.entity.admininfo.Where(item => item.generalinfo.Login == this.User.Identity.Name).FirstOrDefault();
             List<CourseModel> CourseList = new List<CourseModel>();
             foreach (var course in cadmin.courses)
             {
@@ -237,8 +236,8 @@ namespace TestSys.Controllers
         {
             if (id.HasValue)
             {
-                var DataManager = new DataManager();
-                courses cor = DataManager.entity.courses.Select(item => item).Where(item => item.CourseID == id).FirstOrDefault();
+                var manager = new DataManager();
+                courses cor = manager.entity.courses.Select(item => item).Where(item => item.CourseID == id).FirstOrDefault();
                 if (cor != null)
                     return View(new CourseModel(cor));
                 else
@@ -331,7 +330,7 @@ namespace TestSys.Controllers
         public ActionResult CreateCourse(FormCollection form)
         {
             var manager = new DataManager();
-            string course = Request["NewName"].ToString();
+            string course = Request["NewName"];
             var cadmin = manager.entity.admininfo.Where(item => item.generalinfo.Login == this.User.Identity.Name).FirstOrDefault();
             string coursePath = AppDomain.CurrentDomain.BaseDirectory;
             string adminDirPath = Path.Combine(new string[] { coursePath,  "Models", "Tests", cadmin.generalinfo.FirstName + cadmin.generalinfo.LastName });

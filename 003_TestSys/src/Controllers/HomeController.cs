@@ -21,25 +21,25 @@ namespace TestSys.Controllers
             string login = form[0];
             string password = form[1];
 
-            generalinfo User = manager.GetUser(login);
+            generalinfo user = manager.GetUser(login);
 
-            if (User == null || !DataManager.CheckPassword(password, User.Password))
+            if (user == null || !DataManager.CheckPassword(password, user.Password))
             {
                 ViewData.Add("error", "Bad input");
                 return View("Index");
             }
             else
             {
-                FormsAuthentication.SetAuthCookie(User.Login, false);
-                User.IsLoggedIn = true;
-                if (User.Password == password)
-                    User.Password = DataManager.HashPassword(password);
+                FormsAuthentication.SetAuthCookie(user.Login, false);
+                user.IsLoggedIn = true;
+                if (user.Password == password)
+                    user.Password = DataManager.HashPassword(password);
                 manager.entity.SaveChanges();
-                if (User.permissions.Status == "Admin")
+                if (user.permissions.Status == "Admin")
                 {
                     return RedirectToAction("Index", "Admin");
                 }
-                else if (User.permissions.Status == "User")
+                else if (user.permissions.Status == "User")
                 {
                     return RedirectToAction("Tests", "User");
                 }

@@ -40,7 +40,7 @@ namespace TestSys.Controllers
                 }
                 else
                 {
-                    ViewBag.TestID = (int)id;
+                    ViewBag.TestID = id;
                     return View(Questions);
                 }
             }

@@ -73,14 +73,12 @@ namespace TestUp.Controllers
 
             if (user != null)
             {
-                var tmpUsers = group != null ? group.UserInfoes.ToList() : UserInfoHelper.GetAllUserInfoes();
-                var shortUserInfoes = new List<ShortUserInfo>();
-                tmpUsers.ForEach(u => shortUserInfoes.Add(u.ConvertToShortEntity()));
+                var users = group != null ? group.UserInfoes.ToList() : UserInfoHelper.GetAllUserInfoes();
                 var model = new ViewUsersModel
                 {
                     UserName = user.UserName,
                     Permission = user.Permission,
-                    Users = tmpUsers,
+                    Users = users,
                     Groups = GroupHelper.GetAllGroups(),
                     Permissions = PermissionHelper.GetAllPermissions()
                 };

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using TestUp.Models.ShortEntities;
 
 namespace TestUp.Models
 {
@@ -15,10 +14,5 @@ namespace TestUp.Models
         public int? GroupId { get; set; }
         public virtual Group Group { get; set; }
         public virtual ICollection<Course> Courses { get; set; }
-
-        public ShortUserInfo ConvertToShortEntity()
-        {
-            return new ShortUserInfo { UserId = UserId, UserName = UserName };
-        }
     }
 }
